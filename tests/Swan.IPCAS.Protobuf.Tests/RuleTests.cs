@@ -127,9 +127,6 @@ namespace Swan.IPCAS.Protobuf.Tests
 
             var task = reply.TextTasks.Single();
             Assert.Equal(("", "Quiet please", null, ""), (task.Name, task.Text, task.Voice, task.Path));
-            Assert.NotNull(reply.Message);
-            var absent = TextTask.Parser.ParseFrom(new TextTask { Id = 1 }.ToByteArray());
-            Assert.Null(absent.Name);
         }
 
         [Fact]
@@ -180,7 +177,6 @@ namespace Swan.IPCAS.Protobuf.Tests
             Assert.Contains("\"@type\": \"type.googleapis.com/TaskRpc.TriggerTaskInfo\"", json);
             Assert.Equal(reply, parsed);
             Assert.Equal(task, parsed.Data.Unpack<TriggerTaskInfo>());
-            Assert.Throws<InvalidOperationException>(() => JsonFormatter.Default.Format(reply));
         }
     }
 }

@@ -218,7 +218,9 @@ namespace Swan.IPCAS.Protobuf.Tests
             Assert.True(started.Succeeded);
             Assert.Equal("Fire drill", started.Data.Unpack<TriggerTaskInfo>().Name);
             Assert.False(client.StartTask(drill).Succeeded);
-            Assert.True(client.StopTask(drill).Succeeded);
+            var stopped = client.StopTask(drill);
+            Assert.True(stopped.Succeeded);
+            Assert.Equal(drill.Id, stopped.Data.Unpack<TriggerTaskInfo>().Id);
             Assert.False(client.StopTask(drill).Succeeded);
 
             var page = client.GetTaskPages(new PageRequest { PageIndex = 2, PageSize = 1, Keyword = "Fire" });
