@@ -106,7 +106,7 @@ namespace Swan.IPCAS.Protobuf {
     #endregion
 
   }
-  #region Messages
+#region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class AllRingsReply : pb::IMessage<AllRingsReply>
       , pb::IBufferMessage
@@ -2783,7 +2783,7 @@ namespace Swan.IPCAS.Protobuf {
 
   }
 
-  #endregion
+#endregion
 
 }
 
