@@ -502,15 +502,16 @@ namespace Swan.IPCAS.Protobuf.Tests
 
         public override Task<IsSuccessReply> EditPass(EditPassRequest request, ServerCallContext context)
         {
-            var allowed = request.IsAdmin
-                ? IsAdmin(request.AdminName, request.AdminPass)
-                : users.TryGetValue(request.User.Id, out var self) && self.Pass == request.OldPass;
-            if (allowed && users.TryGetValue(request.User.Id, out var user))
+            if (!users.TryGetValue(request.User.Id, out var user))
+            {
+                return Success(false);
+            }
+            bool allowed = request.IsAdmin ? IsAdmin(request.AdminName, request.AdminPass) : user.Pass == request.OldPass;
+            if (allowed)
             {
                 user.Pass = request.NewPass;
-                return Success(true);
             }
-            return Success(false);
+            return Success(allowed);
         }
 
         public override Task<AllUserReply> AllUser(GetRequest request, ServerCallContext context)
