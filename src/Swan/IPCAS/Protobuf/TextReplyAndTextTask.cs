@@ -6,7 +6,7 @@ namespace Swan.IPCAS.Protobuf {
         /// Parser that builds an empty TextReply and fills it through MergeFrom; one shared static
         /// instance serves all parses.
         /// </summary>
-        private static readonly Google.Protobuf.MessageParser<TextReply> _parser = new Google.Protobuf.MessageParser<TextReply>((System.Func<TextReply>) (() => new TextReply()));
+        private static readonly Google.Protobuf.MessageParser<TextReply> _parser = new Google.Protobuf.MessageParser<TextReply>(() => new TextReply());
         /// <summary>
         /// Tag 18 is field 2, length-delimited (2 &lt;&lt; 3 | 2); each task is written as its own
         /// tagged entry.
@@ -72,33 +72,33 @@ namespace Swan.IPCAS.Protobuf {
         {
             if (other == null)
                 return false;
-            if (object.ReferenceEquals((object) other, (object) this))
+            if (object.ReferenceEquals(other, this))
                 return true;
             if (this.IsSuccess != other.IsSuccess)
                 return false;
             // Unknown fields take part in equality, so two replies with equal known fields but
             // different unrecognized data compare unequal.
-            return (this.textTasks_.Equals(other.textTasks_) && !(this.Message != other.Message)) && object.Equals((object) this._unknownFields, (object) other._unknownFields);
+            return (this.textTasks_.Equals(other.textTasks_) && this.Message == other.Message) && object.Equals(this._unknownFields, other._unknownFields);
         }
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             // False is the default and is skipped so that the hash matches a message that never
             // set the flag.
             if (this.IsSuccess)
-                num ^= this.IsSuccess.GetHashCode();
-            int hashCode = num ^ this.textTasks_.GetHashCode();
+                hash ^= this.IsSuccess.GetHashCode();
+            hash ^= this.textTasks_.GetHashCode();
             if (this.message_ != null)
-                hashCode ^= this.Message.GetHashCode();
+                hash ^= this.Message.GetHashCode();
             if (this._unknownFields != null)
-                hashCode ^= this._unknownFields.GetHashCode();
-            return hashCode;
+                hash ^= this._unknownFields.GetHashCode();
+            return hash;
         }
 
-        public override string ToString() => Google.Protobuf.JsonFormatter.ToDiagnosticString((Google.Protobuf.IMessage) this);
+        public override string ToString() => Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
 
-        public void WriteTo(Google.Protobuf.CodedOutputStream output) => output.WriteRawMessage((Google.Protobuf.IMessage) this);
+        public void WriteTo(Google.Protobuf.CodedOutputStream output) => output.WriteRawMessage(this);
 
         /// <summary>
         /// Fields are written in field-number order, then unknown fields last; CalculateSize must
@@ -110,7 +110,7 @@ namespace Swan.IPCAS.Protobuf {
             // way.
             if (this.IsSuccess)
             {
-                output.WriteRawTag((byte) 8);
+                output.WriteRawTag(8);
                 output.WriteBool(this.IsSuccess);
             }
 
@@ -126,16 +126,16 @@ namespace Swan.IPCAS.Protobuf {
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // One byte for tag 8 plus one byte for the encoded bool.
             if (this.IsSuccess)
-                num += 1 + 1;
-            int num1 = num + this.textTasks_.CalculateSize(TextReply._repeated_textTasks_codec);
+                size += 1 + 1;
+            size += this.textTasks_.CalculateSize(TextReply._repeated_textTasks_codec);
             if (this.message_ != null)
-                num1 += TextReply._single_message_codec.CalculateSizeWithTag(this.Message);
+                size += TextReply._single_message_codec.CalculateSizeWithTag(this.Message);
             if (this._unknownFields != null)
-                num1 += this._unknownFields.CalculateSize();
-            return num1;
+                size += this._unknownFields.CalculateSize();
+            return size;
         }
 
         public void MergeFrom(TextReply other)
@@ -146,7 +146,7 @@ namespace Swan.IPCAS.Protobuf {
             if (other.IsSuccess)
                 this.IsSuccess = other.IsSuccess;
             // Tasks are appended, not replaced: merging two replies with 2 and 3 tasks leaves 5.
-            this.textTasks_.Add((System.Collections.Generic.IEnumerable<TextTask>) other.textTasks_);
+            this.textTasks_.Add(other.textTasks_);
             // A present empty string from the other side only fills a null message; it never
             // overwrites an existing non-empty one.
             if (other.message_ != null && (this.message_ == null || other.Message != ""))
@@ -154,16 +154,16 @@ namespace Swan.IPCAS.Protobuf {
             this._unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(this._unknownFields, other._unknownFields);
         }
 
-        public void MergeFrom(Google.Protobuf.CodedInputStream input) => input.ReadRawMessage((Google.Protobuf.IMessage) this);
+        public void MergeFrom(Google.Protobuf.CodedInputStream input) => input.ReadRawMessage(this);
 
         void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
         {
-            uint num;
+            uint tag;
             // ReadTag returns 0 at the end of the input or of the current sub-message, which ends
             // the loop.
-            while ((num = input.ReadTag()) != 0U)
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8:
                         this.IsSuccess = input.ReadBool();
@@ -172,12 +172,12 @@ namespace Swan.IPCAS.Protobuf {
                         this.textTasks_.AddEntriesFrom(ref input, TextReply._repeated_textTasks_codec);
                         break;
                     case 26:
-                        string str = TextReply._single_message_codec.Read(ref input);
+                        string message = TextReply._single_message_codec.Read(ref input);
                         // Same rule as MergeFrom: a later empty wrapper does not clear a value
                         // that is already set.
-                        if (this.message_ == null || str != "")
+                        if (this.message_ == null || message != "")
                         {
-                            this.Message = str;
+                            this.Message = message;
                             break;
                         }
                         break;
@@ -195,7 +195,7 @@ namespace Swan.IPCAS.Protobuf {
     public sealed class TextTask : Google.Protobuf.IMessage<TextTask>, Google.Protobuf.IMessage, System.IEquatable<TextTask>, Google.Protobuf.IDeepCloneable<TextTask>, Google.Protobuf.IBufferMessage
     {
         private Google.Protobuf.UnknownFieldSet _unknownFields;
-        private static readonly Google.Protobuf.MessageParser<TextTask> _parser = new Google.Protobuf.MessageParser<TextTask>((System.Func<TextTask>) (() => new TextTask()));
+        private static readonly Google.Protobuf.MessageParser<TextTask> _parser = new Google.Protobuf.MessageParser<TextTask>(() => new TextTask());
         public const int IdFieldNumber = 1;
         private int id_;
         public const int NameFieldNumber = 2;
@@ -252,7 +252,7 @@ namespace Swan.IPCAS.Protobuf {
             this.sampleRate_ = other.sampleRate_;
             // The nested media is deep-cloned, so editing the copy's TextMedia never touches the
             // original.
-            this.textMedia_ = other.textMedia_ != null ? other.textMedia_.Clone() : (TextMediaDto) null;
+            this.textMedia_ = other.textMedia_ != null ? other.textMedia_.Clone() : null;
             this._unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -312,42 +312,42 @@ namespace Swan.IPCAS.Protobuf {
         {
             if (other == null)
                 return false;
-            if (object.ReferenceEquals((object) other, (object) this))
+            if (object.ReferenceEquals(other, this))
                 return true;
             // Strings are compared with != on values, so null and empty count as different, which
             // matches the wrapper semantics.
             if (this.Id != other.Id || this.Name != other.Name || (this.Text != other.Text || this.Rate != other.Rate) || (this.Voice != other.Voice || this.Path != other.Path || this.SampleRate != other.SampleRate))
                 return false;
-            return object.Equals((object) this.TextMedia, (object) other.TextMedia) && object.Equals((object) this._unknownFields, (object) other._unknownFields);
+            return object.Equals(this.TextMedia, other.TextMedia) && object.Equals(this._unknownFields, other._unknownFields);
         }
 
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.Id != 0)
-                num ^= this.Id.GetHashCode();
+                hash ^= this.Id.GetHashCode();
             if (this.name_ != null)
-                num ^= this.Name.GetHashCode();
+                hash ^= this.Name.GetHashCode();
             if (this.text_ != null)
-                num ^= this.Text.GetHashCode();
+                hash ^= this.Text.GetHashCode();
             if (this.Rate != 0)
-                num ^= this.Rate.GetHashCode();
+                hash ^= this.Rate.GetHashCode();
             if (this.voice_ != null)
-                num ^= this.Voice.GetHashCode();
+                hash ^= this.Voice.GetHashCode();
             if (this.path_ != null)
-                num ^= this.Path.GetHashCode();
+                hash ^= this.Path.GetHashCode();
             if (this.SampleRate != 0)
-                num ^= this.SampleRate.GetHashCode();
+                hash ^= this.SampleRate.GetHashCode();
             if (this.textMedia_ != null)
-                num ^= this.TextMedia.GetHashCode();
+                hash ^= this.TextMedia.GetHashCode();
             if (this._unknownFields != null)
-                num ^= this._unknownFields.GetHashCode();
-            return num;
+                hash ^= this._unknownFields.GetHashCode();
+            return hash;
         }
 
-        public override string ToString() => Google.Protobuf.JsonFormatter.ToDiagnosticString((Google.Protobuf.IMessage) this);
+        public override string ToString() => Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
 
-        public void WriteTo(Google.Protobuf.CodedOutputStream output) => output.WriteRawMessage((Google.Protobuf.IMessage) this);
+        public void WriteTo(Google.Protobuf.CodedOutputStream output) => output.WriteRawMessage(this);
 
         /// <summary>
         /// The write order is 1-6, then 7 (TextMedia), then 9 (SampleRate), so the output stays in
@@ -359,7 +359,7 @@ namespace Swan.IPCAS.Protobuf {
             // from "not set" after a round trip.
             if (this.Id != 0)
             {
-                output.WriteRawTag((byte) 8);
+                output.WriteRawTag(8);
                 // WriteInt32 encodes negative values as ten-byte varints, so a negative Id takes
                 // eleven bytes in total with the tag.
                 output.WriteInt32(this.Id);
@@ -371,7 +371,7 @@ namespace Swan.IPCAS.Protobuf {
                 TextTask._single_text_codec.WriteTagAndValue(ref output, this.Text);
             if (this.Rate != 0)
             {
-                output.WriteRawTag((byte) 32);
+                output.WriteRawTag(32);
                 output.WriteInt32(this.Rate);
             }
 
@@ -383,14 +383,14 @@ namespace Swan.IPCAS.Protobuf {
             {
                 // Tag 58 is field 7, length-delimited; WriteMessage writes a length prefix before
                 // the body.
-                output.WriteRawTag((byte) 58);
-                output.WriteMessage((Google.Protobuf.IMessage) this.TextMedia);
+                output.WriteRawTag(58);
+                output.WriteMessage(this.TextMedia);
             }
 
             if (this.SampleRate != 0)
             {
                 // Tag 72 is field 9 with varint wire type (9 << 3 | 0).
-                output.WriteRawTag((byte) 72);
+                output.WriteRawTag(72);
                 output.WriteInt32(this.SampleRate);
             }
 
@@ -401,27 +401,27 @@ namespace Swan.IPCAS.Protobuf {
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Id != 0)
-                num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(this.Id);
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(this.Id);
             if (this.name_ != null)
-                num += TextTask._single_name_codec.CalculateSizeWithTag(this.Name);
+                size += TextTask._single_name_codec.CalculateSizeWithTag(this.Name);
             if (this.text_ != null)
-                num += TextTask._single_text_codec.CalculateSizeWithTag(this.Text);
+                size += TextTask._single_text_codec.CalculateSizeWithTag(this.Text);
             if (this.Rate != 0)
-                num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(this.Rate);
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(this.Rate);
             if (this.voice_ != null)
-                num += TextTask._single_voice_codec.CalculateSizeWithTag(this.Voice);
+                size += TextTask._single_voice_codec.CalculateSizeWithTag(this.Voice);
             if (this.path_ != null)
-                num += TextTask._single_path_codec.CalculateSizeWithTag(this.Path);
+                size += TextTask._single_path_codec.CalculateSizeWithTag(this.Path);
             if (this.SampleRate != 0)
-                num += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(this.SampleRate);
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(this.SampleRate);
             // One byte for tag 58; ComputeMessageSize already includes the length prefix.
             if (this.textMedia_ != null)
-                num += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize((Google.Protobuf.IMessage) this.TextMedia);
+                size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(this.TextMedia);
             if (this._unknownFields != null)
-                num += this._unknownFields.CalculateSize();
-            return num;
+                size += this._unknownFields.CalculateSize();
+            return size;
         }
 
         public void MergeFrom(TextTask other)
@@ -455,47 +455,47 @@ namespace Swan.IPCAS.Protobuf {
             this._unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(this._unknownFields, other._unknownFields);
         }
 
-        public void MergeFrom(Google.Protobuf.CodedInputStream input) => input.ReadRawMessage((Google.Protobuf.IMessage) this);
+        public void MergeFrom(Google.Protobuf.CodedInputStream input) => input.ReadRawMessage(this);
 
         void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8:
                         this.Id = input.ReadInt32();
                         break;
                     case 18:
-                        string str1 = TextTask._single_name_codec.Read(ref input);
-                        if (this.name_ == null || str1 != "")
-                            this.Name = str1;
+                        string name = TextTask._single_name_codec.Read(ref input);
+                        if (this.name_ == null || name != "")
+                            this.Name = name;
                         break;
                     case 26:
-                        string str2 = TextTask._single_text_codec.Read(ref input);
-                        if (this.text_ == null || str2 != "")
-                            this.Text = str2;
+                        string text = TextTask._single_text_codec.Read(ref input);
+                        if (this.text_ == null || text != "")
+                            this.Text = text;
                         break;
                     case 32:
                         this.Rate = input.ReadInt32();
                         break;
                     case 42:
-                        string str3 = TextTask._single_voice_codec.Read(ref input);
-                        if (this.voice_ == null || str3 != "")
-                            this.Voice = str3;
+                        string voice = TextTask._single_voice_codec.Read(ref input);
+                        if (this.voice_ == null || voice != "")
+                            this.Voice = voice;
                         break;
                     case 50:
-                        string str4 = TextTask._single_path_codec.Read(ref input);
-                        if (this.path_ == null || str4 != "")
-                            this.Path = str4;
+                        string path = TextTask._single_path_codec.Read(ref input);
+                        if (this.path_ == null || path != "")
+                            this.Path = path;
                         break;
                     case 58:
                         // A repeated tag 58 merges into the same TextMedia instead of replacing
                         // it, following protobuf rules for embedded messages.
                         if (this.textMedia_ == null)
                             this.TextMedia = new TextMediaDto();
-                        input.ReadMessage((Google.Protobuf.IMessage) this.TextMedia);
+                        input.ReadMessage(this.TextMedia);
                         break;
                     case 72:
                         this.SampleRate = input.ReadInt32();
